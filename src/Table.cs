@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+
+namespace FFVEditor
+{
+    /// <summary>
+    /// Maps each game text byte to its readable text.
+    /// </summary>
+    public class Table : Dictionary<byte, string>
+    {
+        /// <summary>
+        /// Each line is "HEX=text", split at the first '=' only, so text may itself contain '='. A
+        /// line without '=' or a repeated byte throws.
+        /// </summary>
+        public Table(string[] items)        
+        {
+            for (int i = 0; i < items.Length; i++)
+            {
+                string temp = items[i];
+                string tempval = temp.Split(new char[] { '=' }, 2)[1];
+                if (tempval == "<br>")
+                    tempval = "\r\n";
+                base.Add(byte.Parse(temp.Split(new char[] { '=' }, 2)[0], System.Globalization.NumberStyles.HexNumber), tempval);
+            }
+        }
+
+        public Table(string file)
+        {
+            string[] files = File.ReadAllLines(file);
+            for (int i = 0; i < files.Length; i++)
+            {
+                string temp = files[i];
+                string tempval = temp.Split(new char[] { '=' }, 2)[1];
+                base.Add(byte.Parse(temp.Split(new char[] { '=' }, 2)[0], System.Globalization.NumberStyles.HexNumber), tempval);
+            }
+        }
+
+        /// <summary>
+        /// When several bytes share the same text, the first key enumerated wins.
+        /// </summary>
+        Dictionary<string, byte> reversetable()
+        {
+                Dictionary<string, byte> internalreverse = new Dictionary<string, byte>();
+                byte[] keys = new byte[this.Count];
+                this.Keys.CopyTo(keys, 0);
+                for (int x = 0; x < keys.Length; x++)
+                {
+                    if (!internalreverse.ContainsKey(base[keys[x]]))
+                        internalreverse.Add(base[keys[x]], keys[x]);
+                }
+                return internalreverse;        
+        }
+
+        /// <summary>
+        /// Bytes missing from the table come out as braces around two hex digits. For example, 0x1F
+        /// becomes "{1F}".
+        /// </summary>
+        public string this[byte[] b]
+        {
+            get
+            {
+                string returnstring = "";
+                for (int x = 0; x < b.Length; x++)
+                {
+                    if (base.ContainsKey(b[x]))
+                    {
+                        returnstring += base[b[x]];
+                    }
+                    else
+                    {
+                        returnstring += "{" + b[x].ToString("X2") + "}";
+                    }
+                }
+                return returnstring;
+            }
+        }
+
+        /// <summary>
+        /// Matching is greedy. The first table text in enumeration order that prefixes the input is
+        /// taken, not the longest one.
+        /// </summary>
+        public byte[] this[string s]
+        {
+            get
+            {
+                List<byte> returnvalue = new List<byte>();
+                Dictionary<string, byte> internalreverse = this.reversetable();
+                string[] imports = new string[this.Count];
+                this.Values.CopyTo(imports, 0);
+                while (s != "")
+                {
+                    bool matched = false;
+                    for (int i = 0; i < imports.Length && !matched; i++)
+                        if (imports[i].Length > 0 && s.Length >= imports[i].Length && s.Substring(0, imports[i].Length) == imports[i])
+                        {
+                            returnvalue.Add(internalreverse[imports[i]]);
+                            s = s.Remove(0, imports[i].Length);
+                            matched = true;
+                        }
+                    if (!matched)
+                        s = s.Remove(0, 1);
+                }
+                return returnvalue.ToArray();
+            }
+        }
+    }
+}
