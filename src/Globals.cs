@@ -230,6 +230,20 @@ namespace FFVEditor
         }
 
         /// <summary>
+        /// Reads the 16 colours of a ROM palette, each a 2-byte little-endian BGR value from offset
+        /// on, the inverse of how button2_Click writes them with argb2bgr.
+        /// </summary>
+        public static int[] getpalette(byte[] rom, int offset)
+        {
+            var palette = new int[16];
+            for (int i = 0; i < palette.Length; i++)
+            {
+                palette[i] = bgr2argb(BitConverter.ToInt16(rom, offset + i * 2));
+            }
+            return palette;
+        }
+
+        /// <summary>
         /// This is the inverse of bgr2argb. Each 8-bit channel keeps only its top 5 bits: the ARGB
         /// red byte goes to bits 0-4, green to bits 5-9 and blue to bits 10-14. Alpha is dropped.
         /// For example, 0xFFFF0000 gives 0x001F, and 0xFFFFFFFF gives 0x7FFF.

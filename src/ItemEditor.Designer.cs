@@ -317,6 +317,7 @@ namespace FFVEditor {
             this.Weapon_DoubleGrip_Bitfield.Name = "Weapon_DoubleGrip_Bitfield";
             this.Weapon_DoubleGrip_Bitfield.Size = new System.Drawing.Size(154, 34);
             this.Weapon_DoubleGrip_Bitfield.TabIndex = 6;
+            this.Weapon_DoubleGrip_Bitfield.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.Weapon_Targeting_Bitfield_ItemCheck);
             // 
             // Weapon_Throwable_Enable
             // 
@@ -513,6 +514,7 @@ namespace FFVEditor {
             this.Weapon_ItemMagic_Value.Name = "Weapon_ItemMagic_Value";
             this.Weapon_ItemMagic_Value.Size = new System.Drawing.Size(95, 21);
             this.Weapon_ItemMagic_Value.TabIndex = 4;
+            this.Weapon_ItemMagic_Value.SelectedIndexChanged += new System.EventHandler(this.Weapon_EquipmentType_Value_SelectedIndexChanged);
             // 
             // label17
             // 
@@ -598,6 +600,7 @@ namespace FFVEditor {
             this.Weapon_StatsUp_Value.Name = "Weapon_StatsUp_Value";
             this.Weapon_StatsUp_Value.Size = new System.Drawing.Size(67, 21);
             this.Weapon_StatsUp_Value.TabIndex = 2;
+            this.Weapon_StatsUp_Value.SelectedIndexChanged += new System.EventHandler(this.Weapon_EquipmentType_Value_SelectedIndexChanged);
             // 
             // Weapon_Element_Bitfield
             // 
@@ -1403,6 +1406,7 @@ namespace FFVEditor {
             this.Usable_Misc_Bitfield.Name = "Usable_Misc_Bitfield";
             this.Usable_Misc_Bitfield.Size = new System.Drawing.Size(261, 77);
             this.Usable_Misc_Bitfield.TabIndex = 1;
+            this.Usable_Misc_Bitfield.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.Targeting_Bitfield_ItemCheck);
             // 
             // label5
             // 
@@ -1443,6 +1447,7 @@ namespace FFVEditor {
             this.Usable_parameter3_value.Name = "Usable_parameter3_value";
             this.Usable_parameter3_value.Size = new System.Drawing.Size(41, 20);
             this.Usable_parameter3_value.TabIndex = 8;
+            this.Usable_parameter3_value.ValueChanged += new System.EventHandler(this.parameter1_value_ValueChanged);
             // 
             // label6
             // 
@@ -1474,6 +1479,7 @@ namespace FFVEditor {
             this.Usable_parameter2_value.Name = "Usable_parameter2_value";
             this.Usable_parameter2_value.Size = new System.Drawing.Size(41, 20);
             this.Usable_parameter2_value.TabIndex = 6;
+            this.Usable_parameter2_value.ValueChanged += new System.EventHandler(this.parameter1_value_ValueChanged);
             // 
             // Usable_attackformula_value
             // 
@@ -1519,6 +1525,7 @@ namespace FFVEditor {
             this.Usable_parameter1_value.Name = "Usable_parameter1_value";
             this.Usable_parameter1_value.Size = new System.Drawing.Size(41, 20);
             this.Usable_parameter1_value.TabIndex = 4;
+            this.Usable_parameter1_value.ValueChanged += new System.EventHandler(this.parameter1_value_ValueChanged);
             // 
             // Usable_byte6_Value
             // 
@@ -1532,6 +1539,7 @@ namespace FFVEditor {
             this.Usable_byte6_Value.Name = "Usable_byte6_Value";
             this.Usable_byte6_Value.Size = new System.Drawing.Size(41, 20);
             this.Usable_byte6_Value.TabIndex = 12;
+            this.Usable_byte6_Value.ValueChanged += new System.EventHandler(this.parameter1_value_ValueChanged);
             // 
             // groupBox2
             // 
@@ -1577,6 +1585,7 @@ namespace FFVEditor {
             this.Usable_byte5_value.Name = "Usable_byte5_value";
             this.Usable_byte5_value.Size = new System.Drawing.Size(41, 20);
             this.Usable_byte5_value.TabIndex = 8;
+            this.Usable_byte5_value.ValueChanged += new System.EventHandler(this.parameter1_value_ValueChanged);
             // 
             // label4
             // 

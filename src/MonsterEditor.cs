@@ -732,6 +732,40 @@ namespace FFVEditor
             }
         }
 
+        /// <summary>
+        /// Puts the monsters and the scripts back where File > Open read them, then writes
+        /// Globals.ROM, which already holds the edits written straight into it, to loadedpath.
+        /// </summary>
+        private unsafe void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The scripts are laid back to back in the room that File > Open found for them.
+            int ailength = AIList.Sum(script => script.Length);
+            if (ailength > totalailen)
+            {
+                MessageBox.Show($"The AI scripts need {ailength} bytes, but only {totalailen} fit. Nothing was saved.");
+                return;
+            }
+            fixed (byte* ptr = Globals.ROM)
+            {
+                for (int i = 0; i < monsters.Count; i++)
+                {
+                    int offset = i <= 280 ? 0x14D228 + i * 36 : 0x14B2A8 + (i - 281) * 36;
+                    *(Monster.MonsterData*)(ptr + offset) = monsters[i].monsterdata;
+                }
+                // Entry i is where script i starts, counted from AiListOffset + 0xB58, and the
+                // entry after the last script is where it ends.
+                int scriptoffset = 0;
+                for (int i = 0; i < AIList.Length; i++)
+                {
+                    *(int*)(ptr + Globals.AiListOffset + i * 4) = scriptoffset;
+                    Buffer.BlockCopy(AIList[i], 0, Globals.ROM, Globals.AiListOffset + 0xB58 + scriptoffset, AIList[i].Length);
+                    scriptoffset += AIList[i].Length;
+                }
+                *(int*)(ptr + Globals.AiListOffset + AIList.Length * 4) = scriptoffset;
+            }
+            File.WriteAllBytes(loadedpath, Globals.ROM);
+        }
+
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
