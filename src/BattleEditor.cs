@@ -14,11 +14,8 @@ namespace FFVEditor
         /// </summary>
         bool canupdate = false;
         Battle battle;
-        NumericUpDown[] MonsterValues = new NumericUpDown[8];
-        Label[] MonsterNames = new Label[8];
-        NumericUpDown[] XValues = new NumericUpDown[8];
-        NumericUpDown[] YValues = new NumericUpDown[8];
-        NumericUpDown[] FlagValues = new NumericUpDown[4];
+        NumericUpDown[] MonsterValues, XValues, YValues, FlagValues;
+        Label[] MonsterNames;
 
         public BattleEditor()
         {
@@ -30,30 +27,11 @@ namespace FFVEditor
                 BattleList.Items.Add(i.ToString("X3"));
             }
             // One row per monster slot: its raw value, the monster's name, and X and Y in pixels.
-            for (int i = 0; i < 8; i++)
-            {
-                int y = 34 + i * 25;
-                MonstersGroupBox.Controls.Add(new Label { Text = i.ToString(), Location = new Point(8, y + 2), AutoSize = true });
-                MonsterValues[i] = AddValue(MonstersGroupBox, 30, y, 0xFFFF, true);
-                MonsterNames[i] = new Label { Location = new Point(96, y + 2), Size = new Size(220, 13) };
-                MonstersGroupBox.Controls.Add(MonsterNames[i]);
-                // A cell is 8 pixels and a nibble holds 16 of them.
-                XValues[i] = AddValue(MonstersGroupBox, 320, y, 120, false);
-                YValues[i] = AddValue(MonstersGroupBox, 376, y, 120, false);
-                XValues[i].Increment = YValues[i].Increment = 8;
-            }
-            for (int i = 0; i < 4; i++)
-            {
-                FlagValues[i] = AddValue(FlagsGroupBox, 8 + i * 64, 18, 0xFF, true);
-            }
-        }
-
-        private NumericUpDown AddValue(Control parent, int x, int y, int maximum, bool hexadecimal)
-        {
-            var value = new NumericUpDown { Location = new Point(x, y), Size = new Size(56, 20), Maximum = maximum, Hexadecimal = hexadecimal };
-            value.ValueChanged += Value_ValueChanged;
-            parent.Controls.Add(value);
-            return value;
+            MonsterValues = new[] { Monster0_Value, Monster1_Value, Monster2_Value, Monster3_Value, Monster4_Value, Monster5_Value, Monster6_Value, Monster7_Value };
+            MonsterNames = new[] { MonsterName0, MonsterName1, MonsterName2, MonsterName3, MonsterName4, MonsterName5, MonsterName6, MonsterName7 };
+            XValues = new[] { X0_Value, X1_Value, X2_Value, X3_Value, X4_Value, X5_Value, X6_Value, X7_Value };
+            YValues = new[] { Y0_Value, Y1_Value, Y2_Value, Y3_Value, Y4_Value, Y5_Value, Y6_Value, Y7_Value };
+            FlagValues = new[] { Flag0_Value, Flag1_Value, Flag2_Value, Flag3_Value };
         }
 
         /// <summary>
