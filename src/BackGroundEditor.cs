@@ -45,6 +45,7 @@ namespace FFVEditor
                 }
                 Width_Value.Value = image.Width / 8;
                 Height_Value.Value = image.Height / 8;
+                image.Dispose();
                 ShowButton_Click(sender, e);
             }
         }

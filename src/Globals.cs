@@ -180,10 +180,12 @@ namespace FFVEditor
                         a = (byte)(getClosest2BppPaletteIdx(pal, cl));
                     }
                     //Remainder of value
+                    // An odd pixel count leaves no pixel for the last high nibble, which then
+                    // repeats the low one.
                     i++;
-                    cl = *(scan0 + i);
+                    cl = i < w * h ? *(scan0 + i) : cl;
 
-                    if (pal.Contains(*(scan0 + i)))
+                    if (pal.Contains(cl))
                     {
                         b = (byte)(pal.IndexOf(cl) << 4);
                     }
@@ -262,7 +264,8 @@ namespace FFVEditor
         /// <summary>
         /// Index 0 is the starting best guess, and the loop compares from index 1 onward. An exact
         /// match at i &gt; 0 returns at once. Otherwise the strictly smaller distance wins, so on a
-        /// tie the lower index is kept. An empty or one-entry list always returns 0.
+        /// tie the lower index is kept. An empty or one-entry list always returns 0. Colours are
+        /// compared as the 15-bit values argb2bgr makes of them.
         /// </summary>
         public static int getClosest2BppPaletteIdx(List<int> pal, int col)
         {
@@ -275,7 +278,7 @@ namespace FFVEditor
                 }
                 else
                 {
-                    if (color2BppDistance(col, pal[i]) < color2BppDistance(col, pal[last_idx]))
+                    if (color2BppDistance(argb2bgr(col), argb2bgr(pal[i])) < color2BppDistance(argb2bgr(col), argb2bgr(pal[last_idx])))
                     {
                         last_idx = i;
                     }

@@ -250,7 +250,7 @@ namespace FFVEditor {
                 // The type combo has 31 entries, 0x00 to 0x1E. A stored value above 0x1E makes
                 // setting SelectedIndex throw; the same applies to the armor type combo.
                 Weapon_EquipmentType_Value.SelectedIndex = weapons[index].weapondata.WeaponType & 0x3F;
-                Weapon_Throwable_Enable.Checked = (weapons[index].weapondata.WeaponType & 0x40) == 0;
+                Weapon_Throwable_Enable.Checked = (weapons[index].weapondata.WeaponType & 0x40) > 0;
                 Weapon_Description_Value.Value = weapons[index].weapondata.DoubleGripDescription & 0x3F;
                 Weapon_StatsUp_Enable.Checked = (weapons[index].weapondata.ElementStatsup & 0x80) > 0;
                 Weapon_StatsUp_Value.SelectedIndex = (weapons[index].weapondata.ElementStatsup & 7);

@@ -85,6 +85,8 @@ namespace FFVEditor
                     }
                 }
                 MonsterList.Enabled = true;
+                // Cleared first, so that selecting 0 fills the controls even when 0 was selected.
+                MonsterList.SelectedIndex = -1;
                 MonsterList.SelectedIndex = 0;
             }
 
@@ -891,16 +893,15 @@ namespace FFVEditor
                     {
                         Bitmap image = new Bitmap(saveFileDialog.FileName);
                         List<int> palette = new List<int>();
-                        // Choice 0 takes the palette from the image; any other choice leaves the
-                        // palette list empty.
+                        // Choice 0 takes the palette from the image; choice 1 keeps the 16
+                        // colours already at the palette offset, past their 8-byte header.
                         switch (palchoice)
                         {
                             case 0:
                                 palette = Globals.getpalette(image);
                                 break;
                             case 1:
-                                offset2 = 0;
-                                palette = new List<int>();
+                                palette = new List<int>(Globals.getpalette(Globals.ROM, (int)offset2 + 8));
                                 break;
                         }
 
@@ -950,6 +951,7 @@ namespace FFVEditor
                             *(int*)(ptr + 0) = (int)(offset + 134217728);
                             *(int*)(ptr + 4) = (int)(offset2 + 134217728);
                         }
+                        image.Dispose();
                     }
                 }
             }
@@ -1209,10 +1211,11 @@ namespace FFVEditor
                     {
                         lines[0] = lines[0].Remove(0, 1);
                     }
-                    uninterruptableCommand.AddRange(encodeline(lines[0]));
-                    // A body line ending in FF or FE closes the run, with the end marker counted
-                    // inside the body.
-                    if (uninterruptableCommand[uninterruptableCommand.Count - 1] == 0xFF || uninterruptableCommand[uninterruptableCommand.Count - 1] == 0xFE)
+                    byte[] encoded = encodeline(lines[0]);
+                    uninterruptableCommand.AddRange(encoded);
+                    // A body line that is a lone FF or FE closes the run, with the end marker
+                    // counted inside the body. An operand of FF or FE does not.
+                    if (encoded.Length == 1 && (encoded[0] == 0xFF || encoded[0] == 0xFE))
                     {
                         uninterruptable = false;
                         uninterruptableCommandLength = (byte)uninterruptableCommand.Count;
@@ -1254,7 +1257,8 @@ namespace FFVEditor
                 // means (0x1010 - 16) / 4 = 1024 entries.
                 int count = (*(int*)(ptr_ + 16) - 16) / 4;
                 strings = new string[count];
-                for (int i = 0; i < count - 2; i++)
+                // The last entry has no next one to end it, so it stays null.
+                for (int i = 0; i < count - 1; i++)
                 {
                     int start = ((int*)(ptr_ + 16))[i];
                     int end = ((int*)(ptr_ + 16))[i + 1];

@@ -86,7 +86,7 @@ namespace FFVEditor
             this.PaletteChoice.FormattingEnabled = true;
             this.PaletteChoice.Items.AddRange(new object[] {
             "From the image",
-            "None"});
+            "At the offset"});
             this.PaletteChoice.Location = new System.Drawing.Point(100, 64);
             this.PaletteChoice.Name = "PaletteChoice";
             this.PaletteChoice.Size = new System.Drawing.Size(120, 21);

@@ -13,8 +13,8 @@ namespace FFVEditor
             InitializeComponent();
             TileOffset_Value.Value = offset;
             PaletteOffset_Value.Value = offset2;
-            // Index 0 takes the palette from the image, index 1 uses none, as button2_Click reads
-            // it.
+            // Index 0 takes the palette from the image, index 1 the one already at the palette
+            // offset, as button2_Click reads it.
             PaletteChoice.SelectedIndex = 0;
             PaletteChoice.Visible = showpalettechoice;
             label3.Visible = showpalettechoice;

@@ -79,7 +79,8 @@ namespace FFVEditor
 
         /// <summary>
         /// Matching is greedy. The first table text in enumeration order that prefixes the input is
-        /// taken, not the longest one.
+        /// taken, not the longest one. Two hex digits in braces, as the decoder writes a byte
+        /// missing from the table, come back as that byte.
         /// </summary>
         public byte[] this[string s]
         {
@@ -92,6 +93,13 @@ namespace FFVEditor
                 while (s != "")
                 {
                     bool matched = false;
+                    byte missing;
+                    if (s.Length >= 4 && s[0] == '{' && s[3] == '}' && byte.TryParse(s.Substring(1, 2), System.Globalization.NumberStyles.AllowHexSpecifier, null, out missing))
+                    {
+                        returnvalue.Add(missing);
+                        s = s.Remove(0, 4);
+                        matched = true;
+                    }
                     for (int i = 0; i < imports.Length && !matched; i++)
                         if (imports[i].Length > 0 && s.Length >= imports[i].Length && s.Substring(0, imports[i].Length) == imports[i])
                         {

@@ -26,6 +26,8 @@ namespace FFVEditor.Tests
                 SetValue(items, "Usable_parameter2_value", 0x33);
                 Ui.Get<CheckedListBox>(items, "Usable_Misc_Bitfield").SetItemChecked(4, true);
                 Select(items, "WeaponList", 2);
+                Assert.False(Ui.Get<CheckBox>(items, "Weapon_Throwable_Enable").Checked);
+                Ui.Get<CheckBox>(items, "Weapon_Throwable_Enable").Checked = true;
                 Ui.Get<CheckedListBox>(items, "Weapon_DoubleGrip_Bitfield").SetItemChecked(1, true);
                 Ui.Get<ComboBox>(items, "Weapon_ItemMagic_Value").SelectedIndex = 0x12;
                 Ui.Get<ComboBox>(items, "Weapon_StatsUp_Value").SelectedIndex = 5;
@@ -39,6 +41,7 @@ namespace FFVEditor.Tests
             Assert.Equal(0x33, saved[Usable0 + 2]);
             Assert.Equal(0x10, saved[Usable0 + 7]);
             Assert.Equal(0x80, saved[Weapon2 + 6]);
+            Assert.Equal(0x40, saved[Weapon2 + 7]);
             Assert.Equal(0x12, saved[Weapon2 + 10]);
             Assert.Equal(5, saved[Weapon2 + 8]);
             Assert.Equal(0x44, saved[Armor1 + 1]);

@@ -141,6 +141,11 @@ namespace FFVEditor.Tests
             Assert.Contains("Uninterrupted:\r\n   ChooseAttack:Fire Ice Bolt \r\n   Fire\r\nENDFF", text.Text);
             Ui.Click(editor, "SetAIButton");
             Assert.Equal(TestRom.Script1, scripts[1]);
+
+            // An operand of FF inside the run does not end it.
+            text.Text = text.Text.Replace("Bolt", "FF");
+            Ui.Answer(() => Ui.Click(editor, "SetAIButton"));
+            Assert.Equal(TestRom.Script1.Select(b => b == 0x26 ? (byte)0xFF : b), scripts[1]);
         }
 
         [Fact]
@@ -240,6 +245,29 @@ namespace FFVEditor.Tests
             Assert.Equal(new Size(16, 16), preview.Size);
             for (int i = 0; i < 4; i++)
                 Assert.Equal(colours[i].ToArgb(), preview.GetPixel(i % 2 * 8 + 3, i / 2 * 8 + 5).ToArgb());
+
+            // The second choice keeps the palette at the offset, and each colour of a darker
+            // image takes its nearest entry there.
+            using (var image = new Bitmap(16, 16))
+            {
+                for (int y = 0; y < 16; y++)
+                    for (int x = 0; x < 16; x++)
+                        image.SetPixel(x, y, Color.FromArgb(colours[x / 8 + y / 8 * 2].ToArgb() & 0xC8C8C8 | 0xFF << 24));
+                image.Save(png);
+            }
+            Ui.Answer(() => Ui.Click(editor, "ReplaceButton"), dialog =>
+            {
+                SetValue(dialog, "TileOffset_Value", 0x332000);
+                SetValue(dialog, "PaletteOffset_Value", 0x331000);
+                Ui.Get<ComboBox>(dialog, "PaletteChoice").SelectedIndex = 1;
+                Ui.Click(dialog, "OKButton");
+            }, Ui.File(png));
+            Assert.Equal(0x08331000, BitConverter.ToInt32(Globals.ROM, 0x130790 + 8 * 3 + 4));
+            Select(editor, 4);
+            Select(editor, 3);
+            preview = (Bitmap)Ui.Get<PictureBox>(editor, "MonsterPreview").Image;
+            for (int i = 0; i < 4; i++)
+                Assert.Equal(colours[i].ToArgb(), preview.GetPixel(i % 2 * 8 + 3, i / 2 * 8 + 5).ToArgb());
         }
 
         [Fact]
@@ -272,6 +300,7 @@ namespace FFVEditor.Tests
         {
             Assert.Equal("A b\r\n{1F}", Globals.table[new byte[] { 0x41, 0x20, 0x62, 0x0A, 0x1F }]);
             Assert.Equal(new byte[] { 0x41, 0x20, 0x62, 0x0A }, Globals.table["A b\r\n"]);
+            Assert.Equal(new byte[] { 0x41, 0x1F, 0x62 }, Globals.table["A{1F}b"]);
         }
     }
 }
