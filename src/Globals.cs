@@ -252,13 +252,11 @@ namespace FFVEditor
         /// </summary>
         public static short argb2bgr(int argb)
         {
-            // The shift of 19 is 16 to reach the byte plus 3 to drop its low bits. The local names
-            // b and r hold the opposite ARGB channels from their names; the result places them so
-            // that bgr2argb reads them back as red and blue.
-            int b = (argb & 0xFF0000) >> 19;
+            // The shift of 19 is 16 to reach the byte plus 3 to drop its low bits.
+            int r = (argb & 0xFF0000) >> 19;
             int g = (argb & 0xFF00) >> 11;
-            int r = (argb & 0xFF) >> 3;
-            return (short)((r << 10) | (g << 5) | b);
+            int b = (argb & 0xFF) >> 3;
+            return (short)((b << 10) | (g << 5) | r);
         }
 
         /// <summary>
