@@ -49,16 +49,16 @@ namespace FFVEditor
                     {
                         for (int col = 0; col < 8; col++)
                         {
-                            var sbyte1 = graphics[offset + i];
-                            var sbyte2 = (byte)(sbyte1 & 0x0F);
-                            var sbyte3 = (byte)((sbyte1 & 0xF0) >> 4);
+                            var pixels = graphics[offset + i];
+                            var left = (byte)(pixels & 0x0F);
+                            var right = (byte)((pixels & 0xF0) >> 4);
 
-                            *(scan0 + tilecol + (tilerow + row) * width + col) = palette[sbyte2];
+                            *(scan0 + tilecol + (tilerow + row) * width + col) = palette[left];
                             // The loop's own col++ adds a second step, so each byte fills the
                             // pixel pair col and col+1.
                             col++;
 
-                            *(scan0 + tilecol + (tilerow + row) * width + col) = palette[sbyte3];
+                            *(scan0 + tilecol + (tilerow + row) * width + col) = palette[right];
 
                             // i advances once per byte, not once per pixel, so it counts the two
                             // pixels written above as one.
