@@ -143,7 +143,7 @@ namespace FFVEditor
                                 col++;
 
                                 var cl2 = *(scan0 + tilecol + (tilerow + row) * w + col);
-                                if (pal.Contains(*(scan0 + tilecol + (tilerow + row) * w + col)))
+                                if (pal.Contains(cl2))
                                 {
                                     b = (byte)(pal.IndexOf(cl2) << 4);
                                 }
