@@ -42,11 +42,11 @@ namespace FFVEditor
         /// </summary>
         private unsafe void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenFileDialog saveFileDialog = new OpenFileDialog();
-            saveFileDialog.Filter = "GBA Games |*.gba";
-            if (saveFileDialog.ShowDialog() != DialogResult.Cancel)
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "GBA Games |*.gba";
+            if (openFileDialog.ShowDialog() != DialogResult.Cancel)
             {
-                loadedpath = saveFileDialog.FileName;
+                loadedpath = openFileDialog.FileName;
                 // Cleared so reopening a file does not append a second set behind the first.
                 monsters.Clear();
                 this.Text = "Monster Editor (" + loadedpath + ")";
@@ -882,16 +882,16 @@ namespace FFVEditor
             if (MonsterList.SelectedIndex != -1)
             {
                 int index = MonsterList.SelectedIndex;
-                OpenFileDialog saveFileDialog = new OpenFileDialog();
-                saveFileDialog.Filter = "Image Formats|*.png;*.bmp;*.gif";
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Filter = "Image Formats|*.png;*.bmp;*.gif";
                 ReplaceImageDialog replaceImageDialog = new ReplaceImageDialog(true, 0, 0);
                 uint offset, offset2;
                 int palchoice;
                 if (replaceImageDialog.ShowDialog(out offset, out offset2, out palchoice) != DialogResult.Cancel)
                 {
-                    if (saveFileDialog.ShowDialog() != DialogResult.Cancel)
+                    if (openFileDialog.ShowDialog() != DialogResult.Cancel)
                     {
-                        Bitmap image = new Bitmap(saveFileDialog.FileName);
+                        Bitmap image = new Bitmap(openFileDialog.FileName);
                         List<int> palette = new List<int>();
                         // Choice 0 takes the palette from the image; choice 1 keeps the 16
                         // colours already at the palette offset, past their 8-byte header.
