@@ -174,9 +174,8 @@ namespace FFVEditor
                 // Base of the text block. Its pointer array starts 16 bytes in, and each 4-byte
                 // entry is an offset from this base, not a ROM address.
                 int pointeroffset = 3595604;
-                byte[] commandvalue = null;
+                byte[] namebytes = null;
                 {
-                    int currenttextoffset;
                     fixed (byte* ptr = Globals.ROM)
                     {
                         var textIndex = monsters[index].monsterdata.MonsterIndex;
@@ -184,18 +183,17 @@ namespace FFVEditor
                         // selects one. Example: MonsterIndex 3 reads entry 4862 at base + 16 +
                         // 4862 * 4.
                         int start = *(int*)(ptr + pointeroffset + 16 + (textIndex + 4859) * 4);
-                        currenttextoffset = pointeroffset + start;
+                        textoffset = pointeroffset + start;
                         int end = *(int*)(ptr + pointeroffset + 16 + (4859 + textIndex + 1) * 4);
                         // The length is the gap to the next string minus one byte, so the
                         // terminator is neither shown nor rewritten.
-                        commandvalue = new byte[end - start - 1];
+                        namebytes = new byte[end - start - 1];
                     }
-                    Buffer.BlockCopy(Globals.ROM, currenttextoffset, commandvalue, 0, commandvalue.Length);
-                    textoffset = currenttextoffset;
+                    Buffer.BlockCopy(Globals.ROM, textoffset, namebytes, 0, namebytes.Length);
                     // MaxLength fixes the name to the size of its slot. button3_Click pads to this
                     // many encoded bytes so the write stays inside the slot.
-                    NameText.MaxLength = commandvalue.Length;
-                    NameText.Text = Globals.table[commandvalue];
+                    NameText.MaxLength = namebytes.Length;
+                    NameText.Text = Globals.table[namebytes];
                     // Item table: 8 bytes per on-disk ID holding four 2-byte item indices: steal 1
                     // at +0, steal 2 at +2, drop 1 at +4, drop 2 at +6.
                     // comboBox1_SelectedIndexChanged writes to the same offsets.
