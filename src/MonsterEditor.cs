@@ -197,20 +197,18 @@ namespace FFVEditor
                     // Item table: 8 bytes per on-disk ID holding four 2-byte item indices: steal 1
                     // at +0, steal 2 at +2, drop 1 at +4, drop 2 at +6.
                     // comboBox1_SelectedIndexChanged writes to the same offsets.
-                    int currentemmyoffset = 0x147FBC;
-                    currentemmyoffset += 8 * onDiskMonsterID;
-                    itemoffset = currentemmyoffset;
+                    itemoffset = 0x147FBC + 8 * onDiskMonsterID;
                     fixed (byte* ptr = Globals.ROM)
                     {
                         // The stored index must be below the combo box's item count, or setting
                         // SelectedIndex throws.
-                        Drop1.SelectedIndex = *(short*)(ptr + currentemmyoffset + 4);
-                        Drop2.SelectedIndex = *(short*)(ptr + currentemmyoffset + 4 + 2);
+                        Drop1.SelectedIndex = *(short*)(ptr + itemoffset + 4);
+                        Drop2.SelectedIndex = *(short*)(ptr + itemoffset + 4 + 2);
                     }
                     fixed (byte* ptr = Globals.ROM)
                     {
-                        Steal1.SelectedIndex = *(short*)(ptr + currentemmyoffset);
-                        Steal2.SelectedIndex = *(short*)(ptr + currentemmyoffset + 2);
+                        Steal1.SelectedIndex = *(short*)(ptr + itemoffset);
+                        Steal2.SelectedIndex = *(short*)(ptr + itemoffset + 2);
                     }
 
                     updateaitext3(onDiskMonsterID);
