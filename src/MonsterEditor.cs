@@ -238,8 +238,7 @@ namespace FFVEditor
                 length = *(int*)(rom + Globals.AiListOffset + (s + 1) * 4)
                              - *(int*)(rom + Globals.AiListOffset + s * 4);
             }
-            int currentoffset = offset;
-            aioffset = currentoffset;
+            aioffset = offset;
             ailen = length;
             label21.Text = (offset.ToString("X2") + " - len: " + length.ToString());
             bool inFuryloop = false;
@@ -421,8 +420,7 @@ namespace FFVEditor
                 length = *(int*)(rom + Globals.AiListOffset + (s + 1) * 4)
                              - *(int*)(rom + Globals.AiListOffset + s * 4);
             }
-            int currentoffset = offset;
-            aioffset = currentoffset;
+            aioffset = offset;
             ailen = length;
             label21.Text = (offset.ToString("X2") + " - len: " + length.ToString());
             bool inFuryloop = false;
