@@ -1155,7 +1155,6 @@ namespace FFVEditor
             // reaching the loop is empty.
             List<string> lines = new List<string>(AiScript.Text.Split("\r\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries));
             List<byte> toWrite = new List<byte>();
-            int linenumber = 0;
 
             bool uninterruptable = false;
             byte uninterruptableCommandLength = 0;
@@ -1221,7 +1220,6 @@ namespace FFVEditor
                     }
                 }
                 lines.RemoveAt(0);
-                linenumber++;
             }
             // Same list-index to on-disk-ID mapping as the selection handler and button2_Click,
             // since AIList is indexed by on-disk ID.
