@@ -164,7 +164,7 @@ namespace FFVEditor
                 }
                 // When the sprite was written by button2_Click, the decompressed block starts with
                 // the 8-byte header built there: byte 0 is 1 and byte 4 is the tile count.
-                byte[] gfx = Nintenlord.GBA.Compressions.LZ77.Decompress(Globals.ROM, tileSetOffset);
+                byte[] gfx = LZ77.Decompress(Globals.ROM, tileSetOffset);
                 int[] palette = Globals.getpalette(Globals.ROM, paletteOffset);
                 // Size table: 4 bytes per on-disk ID, byte 0 the width and byte 1 the height in
                 // 8-pixel tiles. Example: 8 and 6 give a 64 x 48 preview.
