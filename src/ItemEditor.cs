@@ -16,13 +16,13 @@ namespace FFVEditor {
         private void Targeting_Bitfield_ItemCheck(object sender, ItemCheckEventArgs e) {
             if (canupdate && UsableItemList.SelectedIndex != -1) {
                 int i = UsableItemList.SelectedIndex;
-                int ij = e.NewValue == CheckState.Checked ? 1 : 0;
+                int value = e.NewValue == CheckState.Checked ? 1 : 0;
                 int bit = e.Index;
                 if (sender == Usable_Targeting_Bitfield) {
-                    usableitems[i].itemdata.Targeting = (byte)((usableitems[i].itemdata.Targeting & ~(1 << bit)) | (ij << bit));
+                    usableitems[i].itemdata.Targeting = (byte)((usableitems[i].itemdata.Targeting & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Usable_Misc_Bitfield) {
-                    usableitems[i].itemdata.Misc = (byte)((usableitems[i].itemdata.Misc & ~(1 << bit)) | (ij << bit));
+                    usableitems[i].itemdata.Misc = (byte)((usableitems[i].itemdata.Misc & ~(1 << bit)) | (value << bit));
                 }
             }
         }
@@ -178,21 +178,21 @@ namespace FFVEditor {
         private void Armor_EquipmentSlots_Bitfield_ItemCheck(object sender, ItemCheckEventArgs e) {
             if (canupdate && ArmorList.SelectedIndex != -1) {
                 int index = ArmorList.SelectedIndex;
-                int ij = e.NewValue == CheckState.Checked ? 1 : 0;
+                int value = e.NewValue == CheckState.Checked ? 1 : 0;
                 int bit = e.Index;
                 if (sender == Armor_EquipmentSlots_Bitfield) {
-                    armors[index].armordata.EquiptmentSlots = (byte)((armors[index].armordata.EquiptmentSlots & ~(1 << bit)) | (ij << bit));
+                    armors[index].armordata.EquiptmentSlots = (byte)((armors[index].armordata.EquiptmentSlots & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Armor_Element_Bitfield) {
-                    armors[index].armordata.ElementStatsup = (byte)((armors[index].armordata.ElementStatsup & ~(1 << bit)) | (ij << bit));
+                    armors[index].armordata.ElementStatsup = (byte)((armors[index].armordata.ElementStatsup & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Armor_SpecialProperties_Bitfield) {
-                    armors[index].armordata.SpecialProperties = (byte)((armors[index].armordata.SpecialProperties & ~(1 << bit)) | (ij << bit));
+                    armors[index].armordata.SpecialProperties = (byte)((armors[index].armordata.SpecialProperties & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Armor_Stats_Bitfield) {
                     // Stat items share ElementStatsup with the elements, offset by 3. Checking
                     // Speed (index 2) sets bit 5, 0x20.
-                    armors[index].armordata.ElementStatsup = (byte)((armors[index].armordata.ElementStatsup & ~(1 << (bit + 3))) | (ij << (bit + 3)));
+                    armors[index].armordata.ElementStatsup = (byte)((armors[index].armordata.ElementStatsup & ~(1 << (bit + 3))) | (value << (bit + 3)));
                 }
             }
         }
@@ -289,25 +289,25 @@ namespace FFVEditor {
         private void Weapon_Targeting_Bitfield_ItemCheck(object sender, ItemCheckEventArgs e) {
             if (canupdate && WeaponList.SelectedIndex != -1) {
                 int i = WeaponList.SelectedIndex;
-                int ij = e.NewValue == CheckState.Checked ? 1 : 0;
+                int value = e.NewValue == CheckState.Checked ? 1 : 0;
                 int bit = e.Index;
                 if (sender == Weapon_Targeting_Bitfield) {
-                    weapons[i].weapondata.Targeting = (byte)((weapons[i].weapondata.Targeting & ~(1 << bit)) | (ij << bit));
+                    weapons[i].weapondata.Targeting = (byte)((weapons[i].weapondata.Targeting & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Weapon_SpecialProperties_Bitfield) {
-                    weapons[i].weapondata.SpecialProperties = (byte)((weapons[i].weapondata.SpecialProperties & ~(1 << bit)) | (ij << bit));
+                    weapons[i].weapondata.SpecialProperties = (byte)((weapons[i].weapondata.SpecialProperties & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Weapon_AttackType_Bitfield) {
-                    weapons[i].weapondata.AttackType = (byte)((weapons[i].weapondata.AttackType & ~(1 << bit)) | (ij << bit));
+                    weapons[i].weapondata.AttackType = (byte)((weapons[i].weapondata.AttackType & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Weapon_Element_Bitfield) {
-                    weapons[i].weapondata.ElementStatsup = (byte)((weapons[i].weapondata.ElementStatsup & ~(1 << bit)) | (ij << bit));
+                    weapons[i].weapondata.ElementStatsup = (byte)((weapons[i].weapondata.ElementStatsup & ~(1 << bit)) | (value << bit));
                 }
                 if (sender == Weapon_Stats_Bitfield) {
-                    weapons[i].weapondata.ElementStatsup = (byte)((weapons[i].weapondata.ElementStatsup & ~(1 << (bit + 3))) | (ij << (bit + 3)));
+                    weapons[i].weapondata.ElementStatsup = (byte)((weapons[i].weapondata.ElementStatsup & ~(1 << (bit + 3))) | (value << (bit + 3)));
                 }
                 if (sender == Weapon_DoubleGrip_Bitfield) {
-                    weapons[i].weapondata.DoubleGripDescription = (byte)((weapons[i].weapondata.DoubleGripDescription & ~(1 << (bit + 6))) | (ij << (bit + 6)));
+                    weapons[i].weapondata.DoubleGripDescription = (byte)((weapons[i].weapondata.DoubleGripDescription & ~(1 << (bit + 6))) | (value << (bit + 6)));
                 }
             }
         }
