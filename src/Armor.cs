@@ -29,7 +29,7 @@ namespace FFVEditor
 
             public byte ElementStatsup;
 
-            public byte byte10;
+            public byte byte9;
 
             public byte ElementDefense;
 

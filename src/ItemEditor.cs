@@ -145,7 +145,7 @@ namespace FFVEditor {
                 // entries in each combo, or setting SelectedIndex throws.
                 Armor_StatusProperties_Value.SelectedIndex = armors[i].armordata.StatusProperties;
                 Armor_ElementDefense_Value.SelectedIndex = armors[i].armordata.ElementDefense;
-                Armor_byte9_value.Value = armors[i].armordata.byte10;
+                Armor_byte9_value.Value = armors[i].armordata.byte9;
                 canupdate = true;
             }
         }
@@ -170,7 +170,7 @@ namespace FFVEditor {
                     armors[i].armordata.Weight = (byte)val;
                 }
                 if (sender == Armor_byte9_value) {
-                    armors[i].armordata.byte10 = (byte)val;
+                    armors[i].armordata.byte9 = (byte)val;
                 }
             }
         }
