@@ -18,22 +18,22 @@ namespace FFVEditor
         {
             for (int i = 0; i < items.Length; i++)
             {
-                string temp = items[i];
-                string tempval = temp.Split(new char[] { '=' }, 2)[1];
-                if (tempval == "<br>")
-                    tempval = "\r\n";
-                base.Add(byte.Parse(temp.Split(new char[] { '=' }, 2)[0], System.Globalization.NumberStyles.HexNumber), tempval);
+                string line = items[i];
+                string text = line.Split(new char[] { '=' }, 2)[1];
+                if (text == "<br>")
+                    text = "\r\n";
+                base.Add(byte.Parse(line.Split(new char[] { '=' }, 2)[0], System.Globalization.NumberStyles.HexNumber), text);
             }
         }
 
         public Table(string file)
         {
-            string[] files = File.ReadAllLines(file);
-            for (int i = 0; i < files.Length; i++)
+            string[] lines = File.ReadAllLines(file);
+            for (int i = 0; i < lines.Length; i++)
             {
-                string temp = files[i];
-                string tempval = temp.Split(new char[] { '=' }, 2)[1];
-                base.Add(byte.Parse(temp.Split(new char[] { '=' }, 2)[0], System.Globalization.NumberStyles.HexNumber), tempval);
+                string line = lines[i];
+                string text = line.Split(new char[] { '=' }, 2)[1];
+                base.Add(byte.Parse(line.Split(new char[] { '=' }, 2)[0], System.Globalization.NumberStyles.HexNumber), text);
             }
         }
 
@@ -88,8 +88,8 @@ namespace FFVEditor
             {
                 List<byte> returnvalue = new List<byte>();
                 Dictionary<string, byte> internalreverse = this.reversetable();
-                string[] imports = new string[this.Count];
-                this.Values.CopyTo(imports, 0);
+                string[] texts = new string[this.Count];
+                this.Values.CopyTo(texts, 0);
                 while (s != "")
                 {
                     bool matched = false;
@@ -100,11 +100,11 @@ namespace FFVEditor
                         s = s.Remove(0, 4);
                         matched = true;
                     }
-                    for (int i = 0; i < imports.Length && !matched; i++)
-                        if (imports[i].Length > 0 && s.Length >= imports[i].Length && s.Substring(0, imports[i].Length) == imports[i])
+                    for (int i = 0; i < texts.Length && !matched; i++)
+                        if (texts[i].Length > 0 && s.Length >= texts[i].Length && s.Substring(0, texts[i].Length) == texts[i])
                         {
-                            returnvalue.Add(internalreverse[imports[i]]);
-                            s = s.Remove(0, imports[i].Length);
+                            returnvalue.Add(internalreverse[texts[i]]);
+                            s = s.Remove(0, texts[i].Length);
                             matched = true;
                         }
                     if (!matched)
