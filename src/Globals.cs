@@ -268,6 +268,7 @@ namespace FFVEditor
         public static int getClosest2BppPaletteIdx(List<int> pal, int col)
         {
             int last_idx = 0;
+            int bgr = argb2bgr(col);
             for (int i = 1; i < pal.Count; i++)
             {
                 if (pal[i] == col)
@@ -276,7 +277,7 @@ namespace FFVEditor
                 }
                 else
                 {
-                    if (color2BppDistance(argb2bgr(col), argb2bgr(pal[i])) < color2BppDistance(argb2bgr(col), argb2bgr(pal[last_idx])))
+                    if (color2BppDistance(bgr, argb2bgr(pal[i])) < color2BppDistance(bgr, argb2bgr(pal[last_idx])))
                     {
                         last_idx = i;
                     }
